@@ -1,0 +1,135 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Every block below is gated by one of these public static fields, so other code can change how
+/// much this writes to the log before calling Run.
+/// </summary>
+public static class FillerCode01
+{
+    public static int forLoopCycleCount = 1000;
+
+    public static bool openForLoop = true;
+
+    public static bool openWhile = true;
+
+    public static bool openIfElse = true;
+
+    public static int whileLoopCycleCount = 1000;
+
+    /// <summary>
+    /// Always returns 0. Random values come from UnityEngine.Random, so they depend on its shared
+    /// seed state.
+    /// </summary>
+    public static int Run()
+    {
+        // All flags start true, so the else branches run only if a caller clears openIfElse first.
+        if (openIfElse)
+        {
+            int rand;
+            // Range with ints excludes the upper bound, so values lie in 0..99.
+            rand = UnityEngine.Random.Range(0, 100);
+            Debug.Log(rand);
+        }
+        else
+        {
+            int rand;
+            rand = UnityEngine.Random.Range(0, 100);
+            Debug.Log(rand);
+        }
+        if (openForLoop)
+        {
+            // With the default count of 1000 this loop alone writes 1000 lines to the log.
+            for (int i = 0; i < forLoopCycleCount; i++)
+            {
+                int rand;
+                rand = UnityEngine.Random.Range(0, 100);
+                Debug.Log(rand);
+            }
+        }
+        if (openIfElse)
+        {
+            string v;
+            v = "240484";
+            Debug.Log(v);
+        }
+        else
+        {
+            Debug.Log(532098);
+        }
+        if (openWhile)
+        {
+            int i2 = 0;
+            // A count of zero or below skips this loop entirely; it never runs backwards.
+            while (i2 < whileLoopCycleCount)
+            {
+                string v;
+                v = "511528";
+                Debug.Log(v);
+                i2++;
+            }
+        }
+        if (openIfElse)
+        {
+            Debug.Log(977005);
+        }
+        else
+        {
+            string v;
+            v = "150924";
+            Debug.Log(v);
+        }
+        if (openWhile)
+        {
+            int i2 = 0;
+            while (i2 < whileLoopCycleCount)
+            {
+                int rand;
+                rand = UnityEngine.Random.Range(0, 100);
+                Debug.Log(rand);
+                i2++;
+            }
+        }
+        if (openWhile)
+        {
+            int i = 0;
+            while (i < whileLoopCycleCount)
+            {
+                Debug.Log(354565);
+                i++;
+            }
+        }
+        if (openIfElse)
+        {
+            int rand;
+            rand = UnityEngine.Random.Range(0, 100);
+            Debug.Log(rand);
+        }
+        else
+        {
+            Debug.Log(518080);
+        }
+        // With every flag true, Run writes roughly 6,000 log lines in one frame, which can stall
+        // the main thread.
+        if (openForLoop)
+        {
+            for (int i = 0; i < forLoopCycleCount; i++)
+            {
+                string v;
+                v = "766916";
+                Debug.Log(v);
+            }
+        }
+        if (openForLoop)
+        {
+            for (int i = 0; i < forLoopCycleCount; i++)
+            {
+                string v;
+                v = "192080";
+                Debug.Log(v);
+            }
+        }
+        return 0;
+    }
+
+}

@@ -1,0 +1,132 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Filler class. Nothing here depends on scene objects, so Run can be called from any main-thread
+/// context that may use Debug.Log.
+/// </summary>
+public static class FillerCode05
+{
+    public static int forLoopCycleCount = 1000;
+
+    public static bool openForLoop = true;
+
+    public static bool openWhile = true;
+
+    public static bool openIfElse = true;
+
+    public static int whileLoopCycleCount = 1000;
+
+    /// <summary>
+    /// Always returns 0. Output is mostly fixed numbers, plus values drawn from UnityEngine.Random.
+    /// </summary>
+    public static long Run()
+    {
+        if (openForLoop)
+        {
+            for (int i = 0; i < forLoopCycleCount; i++)
+            {
+                string v;
+                v = "225348";
+                Debug.Log(v);
+            }
+        }
+        if (openWhile)
+        {
+            int i = 0;
+            while (i < whileLoopCycleCount)
+            {
+                int rand;
+                // Each draw advances the shared UnityEngine.Random state, which changes later
+                // random results elsewhere in the game.
+                rand = UnityEngine.Random.Range(0, 100);
+                Debug.Log(rand);
+                i++;
+            }
+        }
+        if (openForLoop)
+        {
+            for (int i = 0; i < forLoopCycleCount; i++)
+            {
+                Debug.Log(906168);
+            }
+        }
+        if (openIfElse)
+        {
+            string v;
+            v = "228990";
+            Debug.Log(v);
+        }
+        else
+        {
+            int rand;
+            rand = UnityEngine.Random.Range(0, 100);
+            Debug.Log(rand);
+        }
+        // Both branches do the same thing, so openIfElse has no effect on this block.
+        if (openIfElse)
+        {
+            int rand;
+            rand = UnityEngine.Random.Range(0, 100);
+            Debug.Log(rand);
+        }
+        else
+        {
+            int rand;
+            rand = UnityEngine.Random.Range(0, 100);
+            Debug.Log(rand);
+        }
+        if (openIfElse)
+        {
+            int rand;
+            rand = UnityEngine.Random.Range(0, 100);
+            Debug.Log(rand);
+        }
+        else
+        {
+            Debug.Log(339641);
+        }
+        // At the default 1000 iterations, this writes one thousand identical lines to the log.
+        if (openForLoop)
+        {
+            for (int i = 0; i < forLoopCycleCount; i++)
+            {
+                Debug.Log(294559);
+            }
+        }
+        if (openWhile)
+        {
+            int i2 = 0;
+            while (i2 < whileLoopCycleCount)
+            {
+                int rand;
+                rand = UnityEngine.Random.Range(0, 100);
+                Debug.Log(rand);
+                i2++;
+            }
+        }
+        if (openIfElse)
+        {
+            string v;
+            v = "864363";
+            Debug.Log(v);
+        }
+        else
+        {
+            int rand;
+            rand = UnityEngine.Random.Range(0, 100);
+            Debug.Log(rand);
+        }
+        if (openForLoop)
+        {
+            for (int i = 0; i < forLoopCycleCount; i++)
+            {
+                int rand;
+                rand = UnityEngine.Random.Range(0, 100);
+                Debug.Log(rand);
+            }
+        }
+        return 0;
+    }
+
+}

@@ -1,0 +1,127 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Filler class. Its flags default to true, so a plain Run call performs every block.
+/// </summary>
+public static class FillerCode07
+{
+    public static int forLoopCycleCount = 1000;
+
+    public static bool openForLoop = true;
+
+    public static bool openWhile = true;
+
+    public static bool openIfElse = true;
+
+    public static int whileLoopCycleCount = 1000;
+
+    /// <summary>
+    /// Returns a long that is always 0.
+    /// </summary>
+    public static long Run()
+    {
+        // The first two loops each log a fixed integer 1000 times with the default count.
+        if (openWhile)
+        {
+            int i = 0;
+            while (i < whileLoopCycleCount)
+            {
+                Debug.Log(717624);
+                i++;
+            }
+        }
+        if (openWhile)
+        {
+            int i = 0;
+            while (i < whileLoopCycleCount)
+            {
+                Debug.Log(514808);
+                i++;
+            }
+        }
+        if (openForLoop)
+        {
+            for (int i = 0; i < forLoopCycleCount; i++)
+            {
+                int rand;
+                // The integer Range overload excludes 100, so results lie in 0..99.
+                rand = UnityEngine.Random.Range(0, 100);
+                Debug.Log(rand);
+            }
+        }
+        if (openWhile)
+        {
+            int i = 0;
+            while (i < whileLoopCycleCount)
+            {
+                string v;
+                v = "828046";
+                Debug.Log(v);
+                i++;
+            }
+        }
+        if (openForLoop)
+        {
+            for (int i = 0; i < forLoopCycleCount; i++)
+            {
+                Debug.Log(774198);
+            }
+        }
+        // Only the first branch runs unless openIfElse is cleared beforehand.
+        if (openIfElse)
+        {
+            Debug.Log(614729);
+        }
+        else
+        {
+            string v;
+            v = "467208";
+            Debug.Log(v);
+        }
+        if (openForLoop)
+        {
+            for (int i = 0; i < forLoopCycleCount; i++)
+            {
+                int rand;
+                rand = UnityEngine.Random.Range(0, 100);
+                Debug.Log(rand);
+            }
+        }
+        if (openWhile)
+        {
+            int i = 0;
+            while (i < whileLoopCycleCount)
+            {
+                string v;
+                v = "45556";
+                Debug.Log(v);
+                i++;
+            }
+        }
+        if (openWhile)
+        {
+            int i = 0;
+            while (i < whileLoopCycleCount)
+            {
+                int rand;
+                rand = UnityEngine.Random.Range(0, 100);
+                Debug.Log(rand);
+                i++;
+            }
+        }
+        if (openIfElse)
+        {
+            string v;
+            v = "140656";
+            Debug.Log(v);
+        }
+        else
+        {
+            Debug.Log(732654);
+        }
+        // With the defaults, about 7,000 lines have been logged by this point.
+        return 0;
+    }
+
+}

@@ -1,0 +1,128 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Filler class. Its public static switches are shared by every caller of Run.
+/// </summary>
+public static class FillerCode09
+{
+    public static int forLoopCycleCount = 1000;
+
+    public static bool openForLoop = true;
+
+    public static bool openWhile = true;
+
+    public static bool openIfElse = true;
+
+    public static int whileLoopCycleCount = 1000;
+
+    /// <summary>
+    /// Always returns null, so callers must not dereference the result.
+    /// </summary>
+    public static System.Object Run()
+    {
+        // The else branches are reachable only when openIfElse is false.
+        if (openIfElse)
+        {
+            Debug.Log(170746);
+        }
+        else
+        {
+            string v;
+            v = "764825";
+            Debug.Log(v);
+        }
+        if (openForLoop)
+        {
+            // One log line per iteration, which is 1000 lines at the default count.
+            for (int i = 0; i < forLoopCycleCount; i++)
+            {
+                Debug.Log(972964);
+            }
+        }
+        if (openIfElse)
+        {
+            Debug.Log(834766);
+        }
+        else
+        {
+            string v;
+            v = "648939";
+            Debug.Log(v);
+        }
+        if (openWhile)
+        {
+            int i = 0;
+            while (i < whileLoopCycleCount)
+            {
+                string v;
+                v = "246389";
+                Debug.Log(v);
+                i++;
+            }
+        }
+        if (openForLoop)
+        {
+            for (int i = 0; i < forLoopCycleCount; i++)
+            {
+                string v;
+                v = "965563";
+                Debug.Log(v);
+            }
+        }
+        if (openWhile)
+        {
+            int i = 0;
+            while (i < whileLoopCycleCount)
+            {
+                Debug.Log(481864);
+                i++;
+            }
+        }
+        if (openWhile)
+        {
+            int i2 = 0;
+            while (i2 < whileLoopCycleCount)
+            {
+                int rand;
+                // Values are 0..99, and each call advances the shared UnityEngine.Random state.
+                rand = UnityEngine.Random.Range(0, 100);
+                Debug.Log(rand);
+                i2++;
+            }
+        }
+        if (openForLoop)
+        {
+            for (int i = 0; i < forLoopCycleCount; i++)
+            {
+                int rand;
+                rand = UnityEngine.Random.Range(0, 100);
+                Debug.Log(rand);
+            }
+        }
+        if (openIfElse)
+        {
+            string v;
+            v = "298372";
+            Debug.Log(v);
+        }
+        else
+        {
+            int rand;
+            rand = UnityEngine.Random.Range(0, 100);
+            Debug.Log(rand);
+        }
+        if (openForLoop)
+        {
+            for (int i = 0; i < forLoopCycleCount; i++)
+            {
+                int rand;
+                rand = UnityEngine.Random.Range(0, 100);
+                Debug.Log(rand);
+            }
+        }
+        // With the defaults, about 6,000 log lines have been written by here.
+        return null;
+    }
+
+}
