@@ -5,23 +5,13 @@ using UnityEngine;
 /// Every block below is gated by one of these public static fields, so other code can change how
 /// much this writes to the log before calling Run.
 /// </summary>
-public static class FillerCode01
+public static partial class FillerCode01
 {
-    public static int forLoopCycleCount = 1000;
-
-    public static bool openForLoop = true;
-
-    public static bool openWhile = true;
-
-    public static bool openIfElse = true;
-
-    public static int whileLoopCycleCount = 1000;
-
     /// <summary>
     /// Always returns 0. Random values come from UnityEngine.Random, so they depend on its shared
     /// seed state.
     /// </summary>
-    public static int Run()
+    public static int Run2()
     {
         // All flags start true, so the else branches run only if a caller clears openIfElse first.
         if (openIfElse)

@@ -5,7 +5,7 @@ using UnityEngine;
 /// Static routine that only writes values to the Unity log and returns a default Vector3; nothing
 /// in the game reads its output.
 /// </summary>
-public static class FillerCode01
+public static partial class FillerCode01
 {
     /// <summary>
     /// Each flag turns its kind of block on or off; with openIfElse false, the else branches run

@@ -5,22 +5,12 @@ using UnityEngine;
 /// Same switches as the other filler classes. They are public and mutable, so one caller's change
 /// affects every later Run.
 /// </summary>
-public static class FillerCode02
+public static partial class FillerCode02
 {
-    public static int forLoopCycleCount = 1000;
-
-    public static bool openForLoop = true;
-
-    public static bool openWhile = true;
-
-    public static bool openIfElse = true;
-
-    public static int whileLoopCycleCount = 1000;
-
     /// <summary>
     /// Always returns the zero vector, since default(Vector3) is (0, 0, 0).
     /// </summary>
-    public static Vector3 Run()
+    public static Vector3 Run2()
     {
         // openWhile gates five loops here, so clearing it removes about 5,000 of the roughly 6,000
         // log lines.

@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Static routine that only writes values to the Unity log and returns a default Vector3.
 /// </summary>
-public static class FillerCode02
+public static partial class FillerCode02
 {
     /// <summary>
     /// These flags choose between the branches of each block; with openIfElse false, the else

@@ -4,22 +4,12 @@ using UnityEngine;
 /// <summary>
 /// Filler class. Its fields are read fresh on every Run, so changes take effect on the next call.
 /// </summary>
-public static class FillerCode03
+public static partial class FillerCode03
 {
-    public static int forLoopCycleCount = 1000;
-
-    public static bool openForLoop = true;
-
-    public static bool openWhile = true;
-
-    public static bool openIfElse = true;
-
-    public static int whileLoopCycleCount = 1000;
-
     /// <summary>
     /// Always returns 0. With all flags true it writes about 6,000 log lines synchronously.
     /// </summary>
-    public static int Run()
+    public static int Run2()
     {
         // A negative whileLoopCycleCount acts like zero, because the loop test fails at once.
         if (openWhile)

@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Static routine that only writes to the Unity log; its return value is always null.
 /// </summary>
-public static class FillerCode03
+public static partial class FillerCode03
 {
     /// <summary>
     /// Flags toggle the kinds of blocks; openIfElse is not read in this routine.

@@ -4,22 +4,12 @@ using UnityEngine;
 /// <summary>
 /// Filler class with the same public static switches as its siblings; none of them are read-only.
 /// </summary>
-public static class FillerCode04
+public static partial class FillerCode04
 {
-    public static int forLoopCycleCount = 1000;
-
-    public static bool openForLoop = true;
-
-    public static bool openWhile = true;
-
-    public static bool openIfElse = true;
-
-    public static int whileLoopCycleCount = 1000;
-
     /// <summary>
     /// Returns a long but always yields 0.
     /// </summary>
-    public static long Run()
+    public static long Run2()
     {
         // The two for loops at the start each log 1000 fixed strings when the defaults are kept.
         if (openForLoop)

@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Static routine that only writes to the Unity log and always returns 0.
 /// </summary>
-public static class FillerCode04
+public static partial class FillerCode04
 {
     /// <summary>
     /// Flags choose the blocks; with openIfElse false, the else branches log instead.

@@ -5,22 +5,12 @@ using UnityEngine;
 /// Filler class. Nothing here depends on scene objects, so Run can be called from any main-thread
 /// context that may use Debug.Log.
 /// </summary>
-public static class FillerCode05
+public static partial class FillerCode05
 {
-    public static int forLoopCycleCount = 1000;
-
-    public static bool openForLoop = true;
-
-    public static bool openWhile = true;
-
-    public static bool openIfElse = true;
-
-    public static int whileLoopCycleCount = 1000;
-
     /// <summary>
     /// Always returns 0. Output is mostly fixed numbers, plus values drawn from UnityEngine.Random.
     /// </summary>
-    public static long Run()
+    public static long Run2()
     {
         if (openForLoop)
         {

@@ -4,23 +4,13 @@ using UnityEngine;
 /// <summary>
 /// Filler class. Its counts and flags are public statics, shared by every caller.
 /// </summary>
-public static class FillerCode06
+public static partial class FillerCode06
 {
-    public static int forLoopCycleCount = 1000;
-
-    public static bool openForLoop = true;
-
-    public static bool openWhile = true;
-
-    public static bool openIfElse = true;
-
-    public static int whileLoopCycleCount = 1000;
-
     /// <summary>
     /// Always returns 0. Five while loops depend on openWhile, so that flag controls most of the
     /// cost.
     /// </summary>
-    public static int Run()
+    public static int Run2()
     {
         // The else branches only run when openIfElse is false, which is never the case at the
         // defaults.

@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Static routine that only writes to the Unity log and always returns null.
 /// </summary>
-public static class FillerCode06
+public static partial class FillerCode06
 {
     /// <summary>
     /// Flags toggle the block kinds; with openIfElse false, the else branch logs instead.

@@ -4,22 +4,12 @@ using UnityEngine;
 /// <summary>
 /// Filler class. Its flags default to true, so a plain Run call performs every block.
 /// </summary>
-public static class FillerCode07
+public static partial class FillerCode07
 {
-    public static int forLoopCycleCount = 1000;
-
-    public static bool openForLoop = true;
-
-    public static bool openWhile = true;
-
-    public static bool openIfElse = true;
-
-    public static int whileLoopCycleCount = 1000;
-
     /// <summary>
     /// Returns a long that is always 0.
     /// </summary>
-    public static long Run()
+    public static long Run2()
     {
         // The first two loops each log a fixed integer 1000 times with the default count.
         if (openWhile)

@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Static routine that only writes to the Unity log and always returns null.
 /// </summary>
-public static class FillerCode07
+public static partial class FillerCode07
 {
     /// <summary>
     /// Flags toggle the block kinds; with openIfElse false, every else branch runs instead.

@@ -5,22 +5,12 @@ using UnityEngine;
 /// Filler class. Its counts are plain ints, and the loops do nothing when a count is zero or
 /// negative.
 /// </summary>
-public static class FillerCode08
+public static partial class FillerCode08
 {
-    public static int forLoopCycleCount = 1000;
-
-    public static bool openForLoop = true;
-
-    public static bool openWhile = true;
-
-    public static bool openIfElse = true;
-
-    public static int whileLoopCycleCount = 1000;
-
     /// <summary>
     /// Always returns 0. With the default flags it makes about 8,000 Debug.Log calls in one call.
     /// </summary>
-    public static int Run()
+    public static int Run2()
     {
         // forLoopCycleCount and whileLoopCycleCount are separate, so the for loops and the while
         // loops scale independently.

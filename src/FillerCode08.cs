@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Static routine that only writes to the Unity log and always returns 0.
 /// </summary>
-public static class FillerCode08
+public static partial class FillerCode08
 {
     /// <summary>
     /// Flags toggle the block kinds; with openIfElse false, the else branches run instead.

@@ -4,22 +4,12 @@ using UnityEngine;
 /// <summary>
 /// Filler class. Its public static switches are shared by every caller of Run.
 /// </summary>
-public static class FillerCode09
+public static partial class FillerCode09
 {
-    public static int forLoopCycleCount = 1000;
-
-    public static bool openForLoop = true;
-
-    public static bool openWhile = true;
-
-    public static bool openIfElse = true;
-
-    public static int whileLoopCycleCount = 1000;
-
     /// <summary>
     /// Always returns null, so callers must not dereference the result.
     /// </summary>
-    public static System.Object Run()
+    public static System.Object Run2()
     {
         // The else branches are reachable only when openIfElse is false.
         if (openIfElse)

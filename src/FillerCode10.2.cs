@@ -4,22 +4,12 @@ using UnityEngine;
 /// <summary>
 /// Filler class. Most of its blocks log fixed strings rather than random values.
 /// </summary>
-public static class FillerCode10
+public static partial class FillerCode10
 {
-    public static int forLoopCycleCount = 1000;
-
-    public static bool openForLoop = true;
-
-    public static bool openWhile = true;
-
-    public static bool openIfElse = true;
-
-    public static int whileLoopCycleCount = 1000;
-
     /// <summary>
     /// Always returns null.
     /// </summary>
-    public static System.Object Run()
+    public static System.Object Run2()
     {
         // The first three for loops each run forLoopCycleCount times, which is 3,000 log lines at
         // the default.

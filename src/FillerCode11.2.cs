@@ -4,22 +4,12 @@ using UnityEngine;
 /// <summary>
 /// Filler class. None of its flags or counts are validated before use.
 /// </summary>
-public static class FillerCode11
+public static partial class FillerCode11
 {
-    public static int forLoopCycleCount = 1000;
-
-    public static bool openForLoop = true;
-
-    public static bool openWhile = true;
-
-    public static bool openIfElse = true;
-
-    public static int whileLoopCycleCount = 1000;
-
     /// <summary>
     /// Returns a long, and it is always 0.
     /// </summary>
-    public static long Run()
+    public static long Run2()
     {
         // The while count of 1000 gives one thousand identical log lines here.
         if (openWhile)

@@ -4,22 +4,12 @@ using UnityEngine;
 /// <summary>
 /// Filler class. Its statics are shared by every caller, and changes persist for the session.
 /// </summary>
-public static class FillerCode12
+public static partial class FillerCode12
 {
-    public static int forLoopCycleCount = 1000;
-
-    public static bool openForLoop = true;
-
-    public static bool openWhile = true;
-
-    public static bool openIfElse = true;
-
-    public static int whileLoopCycleCount = 1000;
-
     /// <summary>
     /// Always returns 0. With the defaults it logs about 9,000 lines.
     /// </summary>
-    public static int Run()
+    public static int Run2()
     {
         // The fixed string in the else branch is logged only when openIfElse is false.
         if (openIfElse)

@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Static routine that only writes to the Unity log and returns a default Vector3.
 /// </summary>
-public static class FillerCode12
+public static partial class FillerCode12
 {
     /// <summary>
     /// Flags toggle the block kinds; with openIfElse false, the else branches run instead.

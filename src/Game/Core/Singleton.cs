@@ -1,0 +1,20 @@
+namespace Game.Core
+{
+    /// <summary>
+    /// 单例: one T, made on first use.
+    /// </summary>
+    public class Singleton<T> where T : new()
+    {
+        private static T instance;
+
+        public static T Instance
+        {
+            get
+            {
+                if (instance == null)
+                    instance = new T();
+                return instance;
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Game.Manager
+{
+    /// <summary>
+    /// 界面管理器. Client only fetches it: nothing of it is in this code.
+    /// </summary>
+    public class UIManager
+    {
+    }
+}
