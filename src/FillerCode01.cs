@@ -26,6 +26,7 @@ public static partial class FillerCode01
             while (i < whileLoopCycleCount) {
                 int num = UnityEngine.Random.Range (0, 100);
                 UnityEngine.Debug.Log (num);
+                i++;
             }
         }
         if (openForLoop) {
@@ -39,6 +40,7 @@ public static partial class FillerCode01
             while (i < whileLoopCycleCount) {
                 int num = UnityEngine.Random.Range (0, 100);
                 UnityEngine.Debug.Log (num);
+                i++;
             }
         }
         if (openForLoop) {
@@ -75,6 +77,7 @@ public static partial class FillerCode01
             while (i < whileLoopCycleCount) {
                 string key = "827331";
                 Debug.Log (key);
+                i++;
             }
         }
         if (openIfElse) {

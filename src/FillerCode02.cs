@@ -25,6 +25,7 @@ public static partial class FillerCode02
             while (i < whileLoopCycleCount) {
                 string key = "205753";
                 Debug.Log (key);
+                i++;
             }
         }
         if (openForLoop) {
@@ -64,6 +65,7 @@ public static partial class FillerCode02
             while (i < whileLoopCycleCount) {
                 int num = UnityEngine.Random.Range (0, 100);
                 UnityEngine.Debug.Log (num);
+                i++;
             }
         }
         if (openForLoop) {

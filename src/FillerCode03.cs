@@ -36,6 +36,7 @@ public static partial class FillerCode03
             int i = 0;
             while (i < whileLoopCycleCount) {
                 Debug.Log (344804);
+                i++;
             }
         }
         if (openForLoop) {
@@ -55,6 +56,7 @@ public static partial class FillerCode03
             while (i < whileLoopCycleCount) {
                 int num = UnityEngine.Random.Range (0, 100);
                 UnityEngine.Debug.Log (num);
+                i++;
             }
         }
         if (openWhile) {
@@ -62,6 +64,7 @@ public static partial class FillerCode03
             while (i < whileLoopCycleCount) {
                 string key = "322908";
                 Debug.Log (key);
+                i++;
             }
         }
         if (openWhile) {
@@ -69,6 +72,7 @@ public static partial class FillerCode03
             while (i < whileLoopCycleCount) {
                 int num = UnityEngine.Random.Range (0, 100);
                 UnityEngine.Debug.Log (num);
+                i++;
             }
         }
         if (openWhile) {
@@ -76,6 +80,7 @@ public static partial class FillerCode03
             while (i < whileLoopCycleCount) {
                 string key = "101395";
                 Debug.Log (key);
+                i++;
             }
         }
         if (openForLoop) {

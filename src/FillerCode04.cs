@@ -23,12 +23,14 @@ public static partial class FillerCode04
             int i = 0;
             while (i < whileLoopCycleCount) {
                 Debug.Log (243315);
+                i++;
             }
         }
         if (openWhile) {
             int i = 0;
             while (i < whileLoopCycleCount) {
                 Debug.Log (220882);
+                i++;
             }
         }
         if (openIfElse) {
@@ -40,6 +42,7 @@ public static partial class FillerCode04
             int i = 0;
             while (i < whileLoopCycleCount) {
                 Debug.Log (501866);
+                i++;
             }
         }
         if (openForLoop) {
@@ -53,6 +56,7 @@ public static partial class FillerCode04
             while (i < whileLoopCycleCount) {
                 int num = UnityEngine.Random.Range (0, 100);
                 UnityEngine.Debug.Log (num);
+                i++;
             }
         }
         if (openIfElse) {
@@ -80,6 +84,7 @@ public static partial class FillerCode04
             while (i < whileLoopCycleCount) {
                 string key = "909083";
                 Debug.Log (key);
+                i++;
             }
         }
         // The result is always 0.

@@ -34,12 +34,14 @@ public static partial class FillerCode05
             int i = 0;
             while (i < whileLoopCycleCount) {
                 Debug.Log (843790);
+                i++;
             }
         }
         if (openWhile) {
             int i = 0;
             while (i < whileLoopCycleCount) {
                 Debug.Log (590997);
+                i++;
             }
         }
         if (openIfElse) {
@@ -54,6 +56,7 @@ public static partial class FillerCode05
             while (i < whileLoopCycleCount) {
                 int num = UnityEngine.Random.Range (0, 100);
                 UnityEngine.Debug.Log (num);
+                i++;
             }
         }
         if (openIfElse) {
@@ -75,6 +78,7 @@ public static partial class FillerCode05
             while (i < whileLoopCycleCount) {
                 int num = UnityEngine.Random.Range (0, 100);
                 UnityEngine.Debug.Log (num);
+                i++;
             }
         }
         if (openWhile) {
@@ -82,6 +86,7 @@ public static partial class FillerCode05
             while (i < whileLoopCycleCount) {
                 int num = UnityEngine.Random.Range (0, 100);
                 UnityEngine.Debug.Log (num);
+                i++;
             }
         }
         // Callers always get null.

@@ -24,12 +24,14 @@ public static partial class FillerCode06
             while (i < whileLoopCycleCount) {
                 int num = UnityEngine.Random.Range (0, 100);
                 UnityEngine.Debug.Log (num);
+                i++;
             }
         }
         if (openWhile) {
             int i = 0;
             while (i < whileLoopCycleCount) {
                 Debug.Log (551657);
+                i++;
             }
         }
         if (openForLoop) {
@@ -44,6 +46,7 @@ public static partial class FillerCode06
             while (i < whileLoopCycleCount) {
                 string key = "575526";
                 Debug.Log (key);
+                i++;
             }
         }
         if (openIfElse) {
@@ -57,6 +60,7 @@ public static partial class FillerCode06
             while (i < whileLoopCycleCount) {
                 int num = UnityEngine.Random.Range (0, 100);
                 UnityEngine.Debug.Log (num);
+                i++;
             }
         }
         if (openWhile) {
@@ -64,6 +68,7 @@ public static partial class FillerCode06
             while (i < whileLoopCycleCount) {
                 string key = "757916";
                 Debug.Log (key);
+                i++;
             }
         }
         if (openForLoop) {
@@ -76,6 +81,7 @@ public static partial class FillerCode06
             int i = 0;
             while (i < whileLoopCycleCount) {
                 Debug.Log (6314);
+                i++;
             }
         }
         if (openWhile) {
@@ -83,6 +89,7 @@ public static partial class FillerCode06
             while (i < whileLoopCycleCount) {
                 int num = UnityEngine.Random.Range (0, 100);
                 UnityEngine.Debug.Log (num);
+                i++;
             }
         }
         // Callers always get null.

@@ -24,6 +24,7 @@ public static partial class FillerCode07
             while (i < whileLoopCycleCount) {
                 int num = UnityEngine.Random.Range (0, 100);
                 UnityEngine.Debug.Log (num);
+                i++;
             }
         }
         if (openIfElse) {
@@ -38,6 +39,7 @@ public static partial class FillerCode07
             while (i < whileLoopCycleCount) {
                 string key = "920164";
                 Debug.Log (key);
+                i++;
             }
         }
         if (openIfElse) {
@@ -64,6 +66,7 @@ public static partial class FillerCode07
             int i = 0;
             while (i < whileLoopCycleCount) {
                 Debug.Log (845473);
+                i++;
             }
         }
         if (openForLoop) {
@@ -81,6 +84,7 @@ public static partial class FillerCode07
             int i = 0;
             while (i < whileLoopCycleCount) {
                 Debug.Log (850935);
+                i++;
             }
         }
         // Callers always get null.

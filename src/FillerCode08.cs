@@ -50,12 +50,14 @@ public static partial class FillerCode08
             while (i < whileLoopCycleCount) {
                 string key = "717223";
                 Debug.Log (key);
+                i++;
             }
         }
         if (openWhile) {
             int i = 0;
             while (i < whileLoopCycleCount) {
                 Debug.Log (885899);
+                i++;
             }
         }
         if (openWhile) {
@@ -63,6 +65,7 @@ public static partial class FillerCode08
             while (i < whileLoopCycleCount) {
                 int num = UnityEngine.Random.Range (0, 100);
                 UnityEngine.Debug.Log (num);
+                i++;
             }
         }
         if (openIfElse) {

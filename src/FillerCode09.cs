@@ -42,6 +42,7 @@ public static partial class FillerCode09
             while (i < whileLoopCycleCount) {
                 int num = UnityEngine.Random.Range (0, 100);
                 UnityEngine.Debug.Log (num);
+                i++;
             }
         }
         if (openWhile) {
@@ -49,6 +50,7 @@ public static partial class FillerCode09
             while (i < whileLoopCycleCount) {
                 int num = UnityEngine.Random.Range (0, 100);
                 UnityEngine.Debug.Log (num);
+                i++;
             }
         }
         if (openForLoop) {
@@ -68,12 +70,14 @@ public static partial class FillerCode09
             while (i < whileLoopCycleCount) {
                 string key = "973330";
                 Debug.Log (key);
+                i++;
             }
         }
         if (openWhile) {
             int i = 0;
             while (i < whileLoopCycleCount) {
                 Debug.Log (697307);
+                i++;
             }
         }
         if (openForLoop) {

@@ -29,6 +29,7 @@ public static partial class FillerCode10
             while (i < whileLoopCycleCount) {
                 int num = UnityEngine.Random.Range (0, 100);
                 UnityEngine.Debug.Log (num);
+                i++;
             }
         }
         if (openForLoop) {
@@ -55,6 +56,7 @@ public static partial class FillerCode10
             int i = 0;
             while (i < whileLoopCycleCount) {
                 Debug.Log (386877);
+                i++;
             }
         }
         if (openIfElse) {
@@ -68,12 +70,14 @@ public static partial class FillerCode10
             int i = 0;
             while (i < whileLoopCycleCount) {
                 Debug.Log (697452);
+                i++;
             }
         }
         if (openWhile) {
             int i = 0;
             while (i < whileLoopCycleCount) {
                 Debug.Log (762300);
+                i++;
             }
         }
         if (openWhile) {
@@ -81,6 +85,7 @@ public static partial class FillerCode10
             while (i < whileLoopCycleCount) {
                 string key = "589650";
                 Debug.Log (key);
+                i++;
             }
         }
         // The result is always 0.

@@ -24,6 +24,7 @@ public static partial class FillerCode11
             while (i < whileLoopCycleCount) {
                 string key = "736158";
                 Debug.Log (key);
+                i++;
             }
         }
         if (openIfElse) {
@@ -37,6 +38,7 @@ public static partial class FillerCode11
             int i = 0;
             while (i < whileLoopCycleCount) {
                 Debug.Log (214446);
+                i++;
             }
         }
         if (openForLoop) {
@@ -55,6 +57,7 @@ public static partial class FillerCode11
             while (i < whileLoopCycleCount) {
                 string key = "587402";
                 Debug.Log (key);
+                i++;
             }
         }
         if (openIfElse) {

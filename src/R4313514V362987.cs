@@ -33,6 +33,7 @@ public static class R4313514V362987 {
 			while (index < whileLoopCycleCount) {
 				var msg = "270775";
 				Debug.Log (msg);
+				index++;
 			}
 		}
 
@@ -47,6 +48,7 @@ public static class R4313514V362987 {
 			while (index < whileLoopCycleCount) {
 				int value = Random.Range (0, 100);
 				Debug.Log (value);
+				index++;
 			}
 		}
 
@@ -62,6 +64,7 @@ public static class R4313514V362987 {
 			while (index < whileLoopCycleCount) {
 				var msg = "300994";
 				Debug.Log (msg);
+				index++;
 			}
 		}
 
@@ -75,6 +78,7 @@ public static class R4313514V362987 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (622185);
+				index++;
 			}
 		}
 

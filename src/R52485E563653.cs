@@ -20,6 +20,7 @@ public static class R52485E563653 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (664252);
+				index++;
 			}
 		}
 
@@ -28,6 +29,7 @@ public static class R52485E563653 {
 			while (index < whileLoopCycleCount) {
 				int value = Random.Range (0, 100);
 				Debug.Log (value);
+				index++;
 			}
 		}
 
@@ -36,6 +38,7 @@ public static class R52485E563653 {
 			while (index < whileLoopCycleCount) {
 				int value = Random.Range (0, 100);
 				Debug.Log (value);
+				index++;
 			}
 		}
 
@@ -52,6 +55,7 @@ public static class R52485E563653 {
 			while (index < whileLoopCycleCount) {
 				var msg = "128687";
 				Debug.Log (msg);
+				index++;
 			}
 		}
 
@@ -66,6 +70,7 @@ public static class R52485E563653 {
 			while (index < whileLoopCycleCount) {
 				int value = Random.Range (0, 100);
 				Debug.Log (value);
+				index++;
 			}
 		}
 
@@ -74,6 +79,7 @@ public static class R52485E563653 {
 			while (index < whileLoopCycleCount) {
 				int value = Random.Range (0, 100);
 				Debug.Log (value);
+				index++;
 			}
 		}
 
@@ -87,6 +93,7 @@ public static class R52485E563653 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (465910);
+				index++;
 			}
 		}
 

@@ -29,6 +29,7 @@ public static class R5539556T3320008 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (304961);
+				index++;
 			}
 		}
 
@@ -50,6 +51,7 @@ public static class R5539556T3320008 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (5483);
+				index++;
 			}
 		}
 
@@ -57,6 +59,7 @@ public static class R5539556T3320008 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (404831);
+				index++;
 			}
 		}
 
@@ -64,6 +67,7 @@ public static class R5539556T3320008 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (674055);
+				index++;
 			}
 		}
 
@@ -71,6 +75,7 @@ public static class R5539556T3320008 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (395668);
+				index++;
 			}
 		}
 

@@ -35,6 +35,7 @@ public static class R5781801U1999398 {
 			while (index < whileLoopCycleCount) {
 				var msg = "689107";
 				Debug.Log (msg);
+				index++;
 			}
 		}
 
@@ -53,6 +54,7 @@ public static class R5781801U1999398 {
 			while (index < whileLoopCycleCount) {
 				int value = Random.Range (0, 100);
 				Debug.Log (value);
+				index++;
 			}
 		}
 
@@ -89,6 +91,7 @@ public static class R5781801U1999398 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (995471);
+				index++;
 			}
 		}
 

@@ -43,6 +43,7 @@ public static class R6169208F5771903 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (247489);
+				index++;
 			}
 		}
 
@@ -58,6 +59,7 @@ public static class R6169208F5771903 {
 			while (index < whileLoopCycleCount) {
 				int value = Random.Range (0, 100);
 				Debug.Log (value);
+				index++;
 			}
 		}
 
@@ -66,6 +68,7 @@ public static class R6169208F5771903 {
 			while (index < whileLoopCycleCount) {
 				int value = Random.Range (0, 100);
 				Debug.Log (value);
+				index++;
 			}
 		}
 

@@ -48,6 +48,7 @@ public static class R6793910R5917062 {
 			while (index < whileLoopCycleCount) {
 				var msg = "569447";
 				Debug.Log (msg);
+				index++;
 			}
 		}
 
@@ -63,6 +64,7 @@ public static class R6793910R5917062 {
 			while (index < whileLoopCycleCount) {
 				var msg = "389900";
 				Debug.Log (msg);
+				index++;
 			}
 		}
 
@@ -77,6 +79,7 @@ public static class R6793910R5917062 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (340509);
+				index++;
 			}
 		}
 

@@ -28,6 +28,7 @@ public static class R7067263O588008 {
 			while (index < whileLoopCycleCount) {
 				var msg = "19185";
 				Debug.Log (msg);
+				index++;
 			}
 		}
 
@@ -57,6 +58,7 @@ public static class R7067263O588008 {
 			while (index < whileLoopCycleCount) {
 				var msg = "729095";
 				Debug.Log (msg);
+				index++;
 			}
 		}
 
@@ -80,6 +82,7 @@ public static class R7067263O588008 {
 			while (index < whileLoopCycleCount) {
 				int value = Random.Range (0, 100);
 				Debug.Log (value);
+				index++;
 			}
 		}
 
@@ -87,6 +90,7 @@ public static class R7067263O588008 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (817552);
+				index++;
 			}
 		}
 

@@ -74,6 +74,7 @@ public static class R7378083R4726138 {
 			while (index < whileLoopCycleCount) {
 				int value = Random.Range (0, 100);
 				Debug.Log (value);
+				index++;
 			}
 		}
 
@@ -82,6 +83,7 @@ public static class R7378083R4726138 {
 			while (index < whileLoopCycleCount) {
 				int value = Random.Range (0, 100);
 				Debug.Log (value);
+				index++;
 			}
 		}
 
@@ -89,6 +91,7 @@ public static class R7378083R4726138 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (303851);
+				index++;
 			}
 		}
 

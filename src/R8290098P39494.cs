@@ -43,6 +43,7 @@ public static class R8290098P39494 {
 			while (index < whileLoopCycleCount) {
 				int value = Random.Range (0, 100);
 				Debug.Log (value);
+				index++;
 			}
 		}
 
@@ -77,6 +78,7 @@ public static class R8290098P39494 {
 			while (index < whileLoopCycleCount) {
 				var msg = "801720";
 				Debug.Log (msg);
+				index++;
 			}
 		}
 

@@ -21,6 +21,7 @@ public static class R8736114L5754821 {
 			while (index < whileLoopCycleCount) {
 				var msg = "863943";
 				Debug.Log (msg);
+				index++;
 			}
 		}
 
@@ -56,6 +57,7 @@ public static class R8736114L5754821 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (322434);
+				index++;
 			}
 		}
 
@@ -71,6 +73,7 @@ public static class R8736114L5754821 {
 			while (index < whileLoopCycleCount) {
 				int value = Random.Range (0, 100);
 				Debug.Log (value);
+				index++;
 			}
 		}
 
@@ -78,6 +81,7 @@ public static class R8736114L5754821 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (772421);
+				index++;
 			}
 		}
 
@@ -86,6 +90,7 @@ public static class R8736114L5754821 {
 			while (index < whileLoopCycleCount) {
 				int value = Random.Range (0, 100);
 				Debug.Log (value);
+				index++;
 			}
 		}
 

@@ -44,6 +44,7 @@ public static class R9054683Q6107355 {
 			while (index < whileLoopCycleCount) {
 				int value = Random.Range (0, 100);
 				Debug.Log (value);
+				index++;
 			}
 		}
 
@@ -59,6 +60,7 @@ public static class R9054683Q6107355 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (113372);
+				index++;
 			}
 		}
 

@@ -20,6 +20,7 @@ public static class R9538653L9264108 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (434717);
+				index++;
 			}
 		}
 
@@ -36,6 +37,7 @@ public static class R9538653L9264108 {
 			while (index < whileLoopCycleCount) {
 				int value = Random.Range (0, 100);
 				Debug.Log (value);
+				index++;
 			}
 		}
 
@@ -51,6 +53,7 @@ public static class R9538653L9264108 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (53803);
+				index++;
 			}
 		}
 
@@ -59,6 +62,7 @@ public static class R9538653L9264108 {
 			while (index < whileLoopCycleCount) {
 				int value = Random.Range (0, 100);
 				Debug.Log (value);
+				index++;
 			}
 		}
 

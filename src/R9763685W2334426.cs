@@ -41,6 +41,7 @@ public static class R9763685W2334426 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (817450);
+				index++;
 			}
 		}
 
@@ -64,6 +65,7 @@ public static class R9763685W2334426 {
 			while (index < whileLoopCycleCount) {
 				var msg = "974358";
 				Debug.Log (msg);
+				index++;
 			}
 		}
 
@@ -84,6 +86,7 @@ public static class R9763685W2334426 {
 			int index = 0;
 			while (index < whileLoopCycleCount) {
 				Debug.Log (678030);
+				index++;
 			}
 		}
 
