@@ -120,7 +120,10 @@ public static class Program
             Show(transform.GetChild(i), indent + "  ");
     }
 
-    static void BuildScene()
+    /// <summary>
+    /// The objects a scene of this game holds; the tests build the same.
+    /// </summary>
+    public static void BuildScene()
     {
         GameObject loading = Make("LoadingVideoAds", null);
         LoadingVideoAdsProcess overlay = loading.AddComponent<LoadingVideoAdsProcess>();

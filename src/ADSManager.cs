@@ -42,6 +42,12 @@ public class ADSManager : MonoBehaviour
         NextBonousInit();
         ButtonInit();
         BannerInit();
+        foreach (AddUnlcokItemType item in Enum.GetValues(typeof(AddUnlcokItemType)))
+        {
+            GameObject lockObj = GameObject.Find(item.ToString());
+            if (lockObj != null)
+                GetPlayerPrefsInit(lockObj);
+        }
     }
 
     /// <summary>
@@ -86,6 +92,9 @@ public class ADSManager : MonoBehaviour
     {
         UIButtonAddListerner(CloseButton, CloseBigBanner);
         UIButtonAddListerner(day2UIBtn, ShowDayTwoPanel);
+        UIButtonAddListerner(QuitButton, QuitGameClick);
+        UIButtonAddListerner(YinsiButton, YinSiClick);
+        UIButtonAddListerner(MoreGameButton, MoreGameClick);
         // The handler is chosen once at Start; if the date rolls over while running, the button
         // keeps closing the panel.
         if (isDay2State)
@@ -184,6 +193,7 @@ public class ADSManager : MonoBehaviour
     {
         CytarenSdk.PlayVideo(delegate ()
         {
+            UnLockItem(GameObject.Find(unlcokItemType.ToString()));
         });
     }
 

@@ -1,6 +1,8 @@
 using System;
+using System.Linq;
 using BasicScript;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -21,6 +23,19 @@ public abstract class EngineTest : IDisposable
     {
         for (int i = 0; i < count; i++)
             Engine.Frame(1f / 60);
+    }
+
+    /// <summary>
+    /// The first live object of that name, active or not.
+    /// </summary>
+    protected static GameObject Obj(string name)
+    {
+        return Engine.Objects.First(o => o.name == name);
+    }
+
+    protected static void Click(string name)
+    {
+        GameObject.Find(name).GetComponent<Button>().onClick.Invoke();
     }
 
     public void Dispose()
