@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using BasicScript;
+using Game.Core;
+using Game.Manager;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -17,6 +19,7 @@ public abstract class EngineTest : IDisposable
         Engine.Reset();
         ClientConfig.PLATFORM = PlatformType.Android;
         ClientConfig.showLog = true;
+        Singleton<AssetBundleManager>.Instance.loadingResNum = 0;
     }
 
     protected static void Frames(int count)
