@@ -81,8 +81,8 @@ public class LoadingVideoAdsProcess : MonoBehaviour
 
         // The overlay is shown in both cases and hidden one second later.
         loading_ads.SetActive(true);
-        // Each call starts its own coroutine. Overlapping calls can hide the overlay early,
-        // because an earlier timer may fire.
+        // A new call restarts the timer, so an earlier one cannot hide the overlay early.
+        StopAllCoroutines();
         StartCoroutine(DisableLoadingAdsUI());
 
     }

@@ -20,6 +20,11 @@ namespace UnityEngine
             Engine.Step(new Engine.Routine { owner = this, body = routine });
         }
 
+        public void StopAllCoroutines()
+        {
+            Engine.StopRoutines(this);
+        }
+
         public static void print(object message)
         {
             Debug.Log(message);
