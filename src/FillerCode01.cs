@@ -30,7 +30,7 @@ public static partial class FillerCode01
             }
         }
         if (openForLoop) {
-            // Logs the same fixed number forConLoopCycleCount times.
+            // Logs the same fixed number forLoopCycleCount times.
             for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log (529000);
             }

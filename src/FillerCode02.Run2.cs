@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// Same switches as the other filler classes. They are public and mutable, so one caller's change
-/// affects every later Run.
+/// affects every later call.
 /// </summary>
 public static partial class FillerCode02
 {

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Filler class. Nothing here depends on scene objects, so Run can be called from any main-thread
+/// Filler class. Nothing here depends on scene objects, so it can be called from any main-thread
 /// context that may use Debug.Log.
 /// </summary>
 public static partial class FillerCode05

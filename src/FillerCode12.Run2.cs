@@ -56,7 +56,7 @@ public static partial class FillerCode12
                 i2++;
             }
         }
-        // Each for loop writes forLoopCycleCount lines, so a huge count makes Run take very long.
+        // Each for loop writes forLoopCycleCount lines, so a huge count makes Run2 take very long.
         if (openForLoop)
         {
             for (int i = 0; i < forLoopCycleCount; i++)

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Filler class. Its flags default to true, so a plain Run call performs every block.
+/// Filler class. Its flags default to true, so a plain call performs every block.
 /// </summary>
 public static partial class FillerCode07
 {

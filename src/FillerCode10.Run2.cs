@@ -108,7 +108,7 @@ public static partial class FillerCode10
             v = "442813";
             Debug.Log(v);
         }
-        // At the defaults, Run logs about 9,000 lines before reaching this return.
+        // At the defaults, Run2 logs about 9,000 lines before reaching this return.
         return null;
     }
 

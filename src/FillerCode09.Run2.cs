@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Filler class. Its public static switches are shared by every caller of Run.
+/// Filler class. Its public static switches are shared by every caller.
 /// </summary>
 public static partial class FillerCode09
 {

@@ -2,8 +2,8 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Every block below is gated by one of these public static fields, so other code can change how
-/// much this writes to the log before calling Run.
+/// Every block below is gated by one of the class's public static fields, so other code can change
+/// how much this writes to the log before calling Run2.
 /// </summary>
 public static partial class FillerCode01
 {
@@ -99,7 +99,7 @@ public static partial class FillerCode01
         {
             Debug.Log(518080);
         }
-        // With every flag true, Run writes roughly 6,000 log lines in one frame, which can stall
+        // With every flag true, Run2 writes roughly 6,000 log lines in one frame, which can stall
         // the main thread.
         if (openForLoop)
         {

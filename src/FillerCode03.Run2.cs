@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Filler class. Its fields are read fresh on every Run, so changes take effect on the next call.
+/// Filler class. Its fields are read fresh on every call, so changes take effect on the next call.
 /// </summary>
 public static partial class FillerCode03
 {
