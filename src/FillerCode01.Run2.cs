@@ -16,15 +16,13 @@ public static partial class FillerCode01
         // All flags start true, so the else branches run only if a caller clears openIfElse first.
         if (openIfElse)
         {
-            int rand;
             // Range with ints excludes the upper bound, so values lie in 0..99.
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         else
         {
-            int rand;
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         if (openForLoop)
@@ -32,15 +30,13 @@ public static partial class FillerCode01
             // With the default count of 1000 this loop alone writes 1000 lines to the log.
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
             }
         }
         if (openIfElse)
         {
-            string v;
-            v = "240484";
+            string v = "240484";
             Debug.Log(v);
         }
         else
@@ -53,8 +49,7 @@ public static partial class FillerCode01
             // A count of zero or below skips this loop entirely; it never runs backwards.
             while (i2 < whileLoopCycleCount)
             {
-                string v;
-                v = "511528";
+                string v = "511528";
                 Debug.Log(v);
                 i2++;
             }
@@ -65,8 +60,7 @@ public static partial class FillerCode01
         }
         else
         {
-            string v;
-            v = "150924";
+            string v = "150924";
             Debug.Log(v);
         }
         if (openWhile)
@@ -74,8 +68,7 @@ public static partial class FillerCode01
             int i2 = 0;
             while (i2 < whileLoopCycleCount)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i2++;
             }
@@ -91,8 +84,7 @@ public static partial class FillerCode01
         }
         if (openIfElse)
         {
-            int rand;
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         else
@@ -105,8 +97,7 @@ public static partial class FillerCode01
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                string v;
-                v = "766916";
+                string v = "766916";
                 Debug.Log(v);
             }
         }
@@ -114,8 +105,7 @@ public static partial class FillerCode01
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                string v;
-                v = "192080";
+                string v = "192080";
                 Debug.Log(v);
             }
         }

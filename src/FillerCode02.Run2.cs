@@ -19,9 +19,8 @@ public static partial class FillerCode02
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                int rand;
                 // The integer overload of Range excludes 100, so logged values fall in 0..99.
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i++;
             }
@@ -32,8 +31,7 @@ public static partial class FillerCode02
             // forLoopCycleCount.
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                string v;
-                v = "924893";
+                string v = "924893";
                 Debug.Log(v);
             }
         }
@@ -70,8 +68,7 @@ public static partial class FillerCode02
             int i2 = 0;
             while (i2 < whileLoopCycleCount)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i2++;
             }
@@ -81,8 +78,7 @@ public static partial class FillerCode02
             int i2 = 0;
             while (i2 < whileLoopCycleCount)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i2++;
             }
@@ -92,16 +88,14 @@ public static partial class FillerCode02
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i++;
             }
         }
         if (openIfElse)
         {
-            int rand;
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         else
@@ -112,8 +106,7 @@ public static partial class FillerCode02
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
             }
         }

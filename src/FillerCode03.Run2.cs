@@ -25,8 +25,7 @@ public static partial class FillerCode03
         {
             for (int j = 0; j < forLoopCycleCount; j++)
             {
-                string v;
-                v = "49696";
+                string v = "49696";
                 Debug.Log(v);
             }
         }
@@ -35,8 +34,7 @@ public static partial class FillerCode03
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                string v2;
-                v2 = "275654";
+                string v2 = "275654";
                 Debug.Log(v2);
                 i++;
             }
@@ -44,23 +42,20 @@ public static partial class FillerCode03
         // Both branches log a fixed string. Only which one is logged depends on openIfElse.
         if (openIfElse)
         {
-            string v2;
-            v2 = "767158";
+            string v2 = "767158";
             Debug.Log(v2);
         }
         else
         {
-            string v2;
-            v2 = "901171";
+            string v2 = "901171";
             Debug.Log(v2);
         }
         if (openForLoop)
         {
             for (int i2 = 0; i2 < forLoopCycleCount; i2++)
             {
-                int rand;
                 // The upper bound 100 is exclusive for int Range, so values are 0..99.
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
             }
         }
@@ -70,14 +65,12 @@ public static partial class FillerCode03
         }
         else
         {
-            string v2;
-            v2 = "491907";
+            string v2 = "491907";
             Debug.Log(v2);
         }
         if (openIfElse)
         {
-            string v2;
-            v2 = "835746";
+            string v2 = "835746";
             Debug.Log(v2);
         }
         else
@@ -89,8 +82,7 @@ public static partial class FillerCode03
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i++;
             }

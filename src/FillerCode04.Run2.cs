@@ -16,8 +16,7 @@ public static partial class FillerCode04
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                string v;
-                v = "86497";
+                string v = "86497";
                 Debug.Log(v);
             }
         }
@@ -25,8 +24,7 @@ public static partial class FillerCode04
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                string v;
-                v = "861193";
+                string v = "861193";
                 Debug.Log(v);
             }
         }
@@ -36,8 +34,7 @@ public static partial class FillerCode04
         }
         else
         {
-            string v;
-            v = "840633";
+            string v = "840633";
             Debug.Log(v);
         }
         // The while loops use their own count, independent of forLoopCycleCount, so the two can be
@@ -47,9 +44,8 @@ public static partial class FillerCode04
             int i2 = 0;
             while (i2 < whileLoopCycleCount)
             {
-                int rand;
                 // Values are in 0..99, because the integer Range excludes its maximum.
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i2++;
             }
@@ -67,21 +63,18 @@ public static partial class FillerCode04
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
             }
         }
         if (openIfElse)
         {
-            string v;
-            v = "556137";
+            string v = "556137";
             Debug.Log(v);
         }
         else
         {
-            string v;
-            v = "521804";
+            string v = "521804";
             Debug.Log(v);
         }
         if (openWhile)
@@ -89,8 +82,7 @@ public static partial class FillerCode04
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i++;
             }
@@ -99,8 +91,7 @@ public static partial class FillerCode04
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
             }
         }
@@ -109,8 +100,7 @@ public static partial class FillerCode04
             int i2 = 0;
             while (i2 < whileLoopCycleCount)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i2++;
             }

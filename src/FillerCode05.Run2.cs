@@ -16,8 +16,7 @@ public static partial class FillerCode05
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                string v;
-                v = "225348";
+                string v = "225348";
                 Debug.Log(v);
             }
         }
@@ -26,10 +25,9 @@ public static partial class FillerCode05
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                int rand;
                 // Each draw advances the shared UnityEngine.Random state, which changes later
                 // random results elsewhere in the game.
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i++;
             }
@@ -43,33 +41,28 @@ public static partial class FillerCode05
         }
         if (openIfElse)
         {
-            string v;
-            v = "228990";
+            string v = "228990";
             Debug.Log(v);
         }
         else
         {
-            int rand;
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         // Both branches do the same thing, so openIfElse has no effect on this block.
         if (openIfElse)
         {
-            int rand;
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         else
         {
-            int rand;
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         if (openIfElse)
         {
-            int rand;
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         else
@@ -89,30 +82,26 @@ public static partial class FillerCode05
             int i2 = 0;
             while (i2 < whileLoopCycleCount)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i2++;
             }
         }
         if (openIfElse)
         {
-            string v;
-            v = "864363";
+            string v = "864363";
             Debug.Log(v);
         }
         else
         {
-            int rand;
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         if (openForLoop)
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
             }
         }

@@ -20,8 +20,7 @@ public static partial class FillerCode06
         }
         else
         {
-            int rand;
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         if (openWhile)
@@ -40,8 +39,7 @@ public static partial class FillerCode06
         }
         else
         {
-            string v;
-            v = "793958";
+            string v = "793958";
             Debug.Log(v);
         }
         if (openWhile)
@@ -49,9 +47,8 @@ public static partial class FillerCode06
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                int rand;
                 // Values are integers from 0 to 99 inclusive.
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i++;
             }
@@ -61,8 +58,7 @@ public static partial class FillerCode06
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                string v;
-                v = "136179";
+                string v = "136179";
                 Debug.Log(v);
                 i++;
             }
@@ -72,8 +68,7 @@ public static partial class FillerCode06
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i++;
             }
@@ -84,16 +79,14 @@ public static partial class FillerCode06
         }
         else
         {
-            int rand;
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         if (openForLoop)
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                string v;
-                v = "217287";
+                string v = "217287";
                 Debug.Log(v);
             }
         }
@@ -102,8 +95,7 @@ public static partial class FillerCode06
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i++;
             }

@@ -34,9 +34,8 @@ public static partial class FillerCode07
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                int rand;
                 // The integer Range overload excludes 100, so results lie in 0..99.
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
             }
         }
@@ -45,8 +44,7 @@ public static partial class FillerCode07
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                string v;
-                v = "828046";
+                string v = "828046";
                 Debug.Log(v);
                 i++;
             }
@@ -65,16 +63,14 @@ public static partial class FillerCode07
         }
         else
         {
-            string v;
-            v = "467208";
+            string v = "467208";
             Debug.Log(v);
         }
         if (openForLoop)
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
             }
         }
@@ -83,8 +79,7 @@ public static partial class FillerCode07
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                string v;
-                v = "45556";
+                string v = "45556";
                 Debug.Log(v);
                 i++;
             }
@@ -94,16 +89,14 @@ public static partial class FillerCode07
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i++;
             }
         }
         if (openIfElse)
         {
-            string v;
-            v = "140656";
+            string v = "140656";
             Debug.Log(v);
         }
         else

@@ -18,8 +18,7 @@ public static partial class FillerCode08
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                string v;
-                v = "280284";
+                string v = "280284";
                 Debug.Log(v);
             }
         }
@@ -52,8 +51,7 @@ public static partial class FillerCode08
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                string v;
-                v = "945895";
+                string v = "945895";
                 Debug.Log(v);
             }
         }
@@ -62,9 +60,8 @@ public static partial class FillerCode08
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                int rand;
                 // The result is in 0..99, because the maximum is exclusive for integers.
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i++;
             }
@@ -73,8 +70,7 @@ public static partial class FillerCode08
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
             }
         }
@@ -90,14 +86,12 @@ public static partial class FillerCode08
         // Both branches log a fixed string, so the flag changes only which one appears.
         if (openIfElse)
         {
-            string v;
-            v = "387496";
+            string v = "387496";
             Debug.Log(v);
         }
         else
         {
-            string v;
-            v = "295480";
+            string v = "295480";
             Debug.Log(v);
         }
         if (openWhile)
@@ -105,8 +99,7 @@ public static partial class FillerCode08
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                string v;
-                v = "81158";
+                string v = "81158";
                 Debug.Log(v);
                 i++;
             }

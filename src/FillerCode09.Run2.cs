@@ -18,8 +18,7 @@ public static partial class FillerCode09
         }
         else
         {
-            string v;
-            v = "764825";
+            string v = "764825";
             Debug.Log(v);
         }
         if (openForLoop)
@@ -36,8 +35,7 @@ public static partial class FillerCode09
         }
         else
         {
-            string v;
-            v = "648939";
+            string v = "648939";
             Debug.Log(v);
         }
         if (openWhile)
@@ -45,8 +43,7 @@ public static partial class FillerCode09
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                string v;
-                v = "246389";
+                string v = "246389";
                 Debug.Log(v);
                 i++;
             }
@@ -55,8 +52,7 @@ public static partial class FillerCode09
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                string v;
-                v = "965563";
+                string v = "965563";
                 Debug.Log(v);
             }
         }
@@ -74,9 +70,8 @@ public static partial class FillerCode09
             int i2 = 0;
             while (i2 < whileLoopCycleCount)
             {
-                int rand;
                 // Values are 0..99, and each call advances the shared UnityEngine.Random state.
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i2++;
             }
@@ -85,29 +80,25 @@ public static partial class FillerCode09
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
             }
         }
         if (openIfElse)
         {
-            string v;
-            v = "298372";
+            string v = "298372";
             Debug.Log(v);
         }
         else
         {
-            int rand;
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         if (openForLoop)
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
             }
         }

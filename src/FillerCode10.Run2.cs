@@ -17,8 +17,7 @@ public static partial class FillerCode10
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                string v;
-                v = "727809";
+                string v = "727809";
                 Debug.Log(v);
             }
         }
@@ -26,8 +25,7 @@ public static partial class FillerCode10
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                string v;
-                v = "444158";
+                string v = "444158";
                 Debug.Log(v);
             }
         }
@@ -35,8 +33,7 @@ public static partial class FillerCode10
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                string v;
-                v = "355081";
+                string v = "355081";
                 Debug.Log(v);
             }
         }
@@ -46,8 +43,7 @@ public static partial class FillerCode10
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                string v;
-                v = "102897";
+                string v = "102897";
                 Debug.Log(v);
                 i++;
             }
@@ -56,8 +52,7 @@ public static partial class FillerCode10
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                string v;
-                v = "378087";
+                string v = "378087";
                 Debug.Log(v);
             }
         }
@@ -66,8 +61,7 @@ public static partial class FillerCode10
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                string v;
-                v = "467543";
+                string v = "467543";
                 Debug.Log(v);
                 i++;
             }
@@ -98,14 +92,12 @@ public static partial class FillerCode10
         // This is the only random draw, and it gives a value in 0..99.
         if (openIfElse)
         {
-            int rand;
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         else
         {
-            string v;
-            v = "442813";
+            string v = "442813";
             Debug.Log(v);
         }
         // At the defaults, Run2 logs about 9,000 lines before reaching this return.

@@ -23,14 +23,12 @@ public static partial class FillerCode11
         }
         if (openIfElse)
         {
-            string v;
-            v = "630620";
+            string v = "630620";
             Debug.Log(v);
         }
         else
         {
-            string v;
-            v = "407768";
+            string v = "407768";
             Debug.Log(v);
         }
         if (openForLoop)
@@ -42,14 +40,12 @@ public static partial class FillerCode11
         }
         if (openIfElse)
         {
-            string v;
-            v = "118154";
+            string v = "118154";
             Debug.Log(v);
         }
         else
         {
-            string v;
-            v = "740702";
+            string v = "740702";
             Debug.Log(v);
         }
         if (openWhile)
@@ -66,9 +62,8 @@ public static partial class FillerCode11
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                int rand;
                 // The integer Range excludes 100, so the logged values are 0..99.
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i++;
             }
@@ -85,8 +80,7 @@ public static partial class FillerCode11
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                string v;
-                v = "799233";
+                string v = "799233";
                 Debug.Log(v);
                 i++;
             }
@@ -95,22 +89,19 @@ public static partial class FillerCode11
         // here.
         if (openIfElse)
         {
-            int rand;
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         else
         {
-            int rand;
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         if (openForLoop)
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                string v;
-                v = "643499";
+                string v = "643499";
                 Debug.Log(v);
             }
         }

@@ -14,14 +14,12 @@ public static partial class FillerCode12
         // The fixed string in the else branch is logged only when openIfElse is false.
         if (openIfElse)
         {
-            int rand;
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         else
         {
-            string v;
-            v = "980004";
+            string v = "980004";
             Debug.Log(v);
         }
         if (openWhile)
@@ -29,9 +27,8 @@ public static partial class FillerCode12
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                int rand;
                 // Values are integers from 0 to 99.
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i++;
             }
@@ -40,8 +37,7 @@ public static partial class FillerCode12
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
             }
         }
@@ -50,8 +46,7 @@ public static partial class FillerCode12
             int i2 = 0;
             while (i2 < whileLoopCycleCount)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i2++;
             }
@@ -75,8 +70,7 @@ public static partial class FillerCode12
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
             }
         }
@@ -85,8 +79,7 @@ public static partial class FillerCode12
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                string v;
-                v = "712804";
+                string v = "712804";
                 Debug.Log(v);
                 i++;
             }
@@ -96,8 +89,7 @@ public static partial class FillerCode12
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                string v;
-                v = "827760";
+                string v = "827760";
                 Debug.Log(v);
                 i++;
             }
@@ -107,8 +99,7 @@ public static partial class FillerCode12
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                string v;
-                v = "42526";
+                string v = "42526";
                 Debug.Log(v);
                 i++;
             }

@@ -36,9 +36,8 @@ public static class FillerCode13
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                int rand;
                 // Values are 0..99, because the integer maximum is exclusive.
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
                 i++;
             }
@@ -47,8 +46,7 @@ public static class FillerCode13
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
             }
         }
@@ -57,59 +55,51 @@ public static class FillerCode13
             int i = 0;
             while (i < whileLoopCycleCount)
             {
-                string v;
-                v = "263439";
+                string v = "263439";
                 Debug.Log(v);
                 i++;
             }
         }
         if (openIfElse)
         {
-            string v;
-            v = "758499";
+            string v = "758499";
             Debug.Log(v);
         }
         else
         {
-            int rand;
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         if (openForLoop)
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                int rand;
-                rand = UnityEngine.Random.Range(0, 100);
+                int rand = UnityEngine.Random.Range(0, 100);
                 Debug.Log(rand);
             }
         }
         if (openIfElse)
         {
-            string v;
-            v = "697917";
+            string v = "697917";
             Debug.Log(v);
         }
         else
         {
-            int rand;
-            rand = UnityEngine.Random.Range(0, 100);
+            int rand = UnityEngine.Random.Range(0, 100);
             Debug.Log(rand);
         }
         if (openForLoop)
         {
             for (int i = 0; i < forLoopCycleCount; i++)
             {
-                string v;
-                v = "584415";
+                string v = "584415";
                 Debug.Log(v);
             }
         }
         // The else branch, which logs a fixed number, runs only when openIfElse is false.
         if (openIfElse)
         {
-            string v;
-            v = "648157";
+            string v = "648157";
             Debug.Log(v);
         }
         else
