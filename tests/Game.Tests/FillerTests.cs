@@ -12,7 +12,7 @@ public class FillerTests
     {
         Type[] fillers = typeof(Client).Assembly.GetTypes()
             .Where(t => t.GetField("whileLoopCycleCount", BindingFlags.Public | BindingFlags.Static) != null).ToArray();
-        Assert.Equal(13 + 14 + 56, fillers.Length);
+        Assert.Equal(13 + 70, fillers.Length);
         TextWriter console = Console.Out;
         Console.SetOut(TextWriter.Null);
         try
